@@ -50,10 +50,10 @@ namespace morewintxt
     public static class randomtextstuff
     {
 	private static bool Prefix(Vicotory __instance, ref string __result)
-	{ var temporaryarrayofpissanddisgorge = __instance.standard.Concat(wintxtmodd.mywins).ToArray();
+	{ var allwins = __instance.standard.Concat(wintxtmodd.mywins).ToArray();
 	  // Random.Range with int bounds excludes the upper bound, so indices run 0 to Length-1. With,
 	  // say, 10 built-in texts plus these 22, every one of the 32 has a 1-in-32 chance.
-	  __result = temporaryarrayofpissanddisgorge[UnityEngine.Random.Range(0, temporaryarrayofpissanddisgorge.Length)];
+	  __result = allwins[UnityEngine.Random.Range(0, allwins.Length)];
 	  // Returning false skips the game's own GetRandomWinText, so this result is the only one
 	  // used.
 	  return false;
