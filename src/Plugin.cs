@@ -1,8 +1,6 @@
 using HarmonyLib;
 using BepInEx;
-using System;
 using System.Linq;
-using UnityEngine.SceneManagement;
 using UnityEngine;
 
 namespace morewintxt

@@ -9,9 +9,3 @@ namespace UnityEngine
         public static int Range(int min, int max) => System.Random.Shared.Next(min, max);
     }
 }
-
-namespace UnityEngine.SceneManagement
-{
-    // Empty: only so that the plugin's using compiles.
-    public class SceneManager { }
-}
